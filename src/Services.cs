@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using static Luau;
+
+public static class Services
+{
+    /// <summary>
+    /// Each entry captures the instance field when this class is first used. A singleton assigned
+    /// later is not reflected here.
+    /// </summary>
+    public static Dictionary<string, object> List = new Dictionary<string, object>()
+    {
+        { "Players", Players.instance },
+        { "ReplicatedFirst", ReplicatedFirst.instance },
+        { "UserInputService", UserInputService.instance },
+        { "GuiService", GuiService.instance },
+        { "ContextActionService", ContextActionService.instance },
+        { "RunService", RunService.instance },
+    };
+}
