@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+/// <summary>
+/// Runs compiled scripts through the example, in its own process as the singletons and Services.List are static,
+/// and reads what it prints.
+/// </summary>
+public class ScriptTests
+{
+    /// <summary>
+    /// The lines printed, each with the seconds since start when it came, what went to standard error, and the
+    /// exit code.
+    /// </summary>
+    public static (List<(double time, string text)> lines, string errors, int exitCode) RunExample(string script, double seconds = 1)
+    {
+        string folder = System.AppContext.BaseDirectory;
+        ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true };
+        start.ArgumentList.Add(Path.Combine(folder, "Example.dll"));
+        start.ArgumentList.Add(Path.Combine(folder, "scripts", script + ".luauc"));
+        start.ArgumentList.Add(seconds.ToString(System.Globalization.CultureInfo.InvariantCulture));
+        Stopwatch clock = Stopwatch.StartNew();
+        using Process process = Process.Start(start);
+        var errors = process.StandardError.ReadToEndAsync();
+        var lines = new List<(double, string)>();
+        for (string line; (line = process.StandardOutput.ReadLine()) != null;) { lines.Add((clock.Elapsed.TotalSeconds, line)); }
+        process.WaitForExit();
+        return (lines, errors.Result, process.ExitCode);
+    }
+
+    static List<string> Texts(List<(double time, string text)> lines) => lines.ConvertAll(line => line.text);
+
+    static string[] Expected(string script) => File.ReadAllLines(Path.Combine(System.AppContext.BaseDirectory, "expected", script + ".expected"));
+
+    [Theory]
+    [InlineData("language")]
+    [InlineData("functions")]
+    [InlineData("tables")]
+    [InlineData("wait")]
+    public void ScriptPrintsItsExpectedLines(string script)
+    {
+        var run = RunExample(script);
+        Assert.Equal("", run.errors);
+        Assert.Equal(Expected(script), Texts(run.lines));
+    }
+
+    [Fact]
+    public void WaitResumesNoSoonerThanItsTime()
+    {
+        var run = RunExample("wait");
+        Assert.Equal("before wait", run.lines[0].text);
+        Assert.Equal("after wait", run.lines[1].text);
+        Assert.True(run.lines[1].time - run.lines[0].time >= 0.2);
+    }
+
+    [Fact]
+    public void AnErrorIsLoggedAndStopsItsScript()
+    {
+        var run = RunExample("error_call");
+        Assert.Equal(new[] { "before" }, Texts(run.lines));
+        Assert.Contains("attempt to call a nil value", run.errors);
+        Assert.Equal(0, run.exitCode);
+    }
+}
