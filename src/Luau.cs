@@ -34,6 +34,7 @@ public static class Luau
         }
         Dictionary<string, object> globals = new Dictionary<string, object>
         {
+            { "game", typeof(Services) },
             { "print", typeof(Luau).GetMethod("print") },
             { "wait", typeof(Luau).GetMethod("wait") },
             { "pairs", typeof(Luau).GetMethod("pairs") },

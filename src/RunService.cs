@@ -10,5 +10,10 @@ public class RunService : MonoBehaviour
     public static RBXScriptSignal RenderStepped = new RBXScriptSignal();
     public static bool isObject = false;
 
+    /// <summary>
+    /// Fires RenderStepped every frame with the frame's delta time.
+    /// </summary>
+    void Update() { RenderStepped.Fire(Time.deltaTime); }
+
     void Start() {if(instance == null) {instance = this; source = gameObject;} else {Debug.LogWarning("Destroying duplicate singleton '" + name + "'"); DestroyImmediate(gameObject);}}
 }

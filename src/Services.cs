@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using static Luau;
 
@@ -15,5 +16,19 @@ public static class Services
         { "GuiService", GuiService.instance },
         { "ContextActionService", ContextActionService.instance },
         { "RunService", RunService.instance },
+        { "StarterGui", StarterGui.instance },
+        { "Workspace", Workspace.instance },
     };
+
+    /// <summary>
+    /// game:GetService(name) hands back the entry of that name in List. A name that is not there is an error.
+    /// </summary>
+    public static IEnumerator GetService(CallData dat)
+    {
+        object[] args = getAllArgs(ref dat);
+
+        returnToProto(ref dat, List[(string)args[1]]);
+
+        yield break;
+    }
 }

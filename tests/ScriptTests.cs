@@ -38,6 +38,9 @@ public class ScriptTests
     [InlineData("functions")]
     [InlineData("tables")]
     [InlineData("wait")]
+    [InlineData("services")]
+    [InlineData("signals")]
+    [InlineData("objects")]
     public void ScriptPrintsItsExpectedLines(string script)
     {
         var run = RunExample(script);
@@ -54,12 +57,29 @@ public class ScriptTests
         Assert.True(run.lines[1].time - run.lines[0].time >= 0.2);
     }
 
-    [Fact]
-    public void AnErrorIsLoggedAndStopsItsScript()
+    /// <summary>
+    /// The error names what failed and is logged once: the script stops, while the frames go on to the end.
+    /// </summary>
+    [Theory]
+    [InlineData("error_call", "attempt to call a nil value")]
+    [InlineData("mistake", "NoSuchService")]
+    [InlineData("nil_text", "Text of TextLabel")]
+    public void AnErrorIsLoggedAndStopsItsScript(string script, string failed)
     {
-        var run = RunExample("error_call");
-        Assert.Equal(new[] { "before" }, Texts(run.lines));
-        Assert.Contains("attempt to call a nil value", run.errors);
+        Stopwatch clock = Stopwatch.StartNew();
+        var run = RunExample(script);
+        Assert.Equal(Expected(script), Texts(run.lines));
+        string error = Assert.Single(run.errors.Split('\n', System.StringSplitOptions.RemoveEmptyEntries));
+        Assert.Contains(failed, error);
         Assert.Equal(0, run.exitCode);
+        Assert.True(clock.Elapsed.TotalSeconds >= 1);
+    }
+
+    [Fact]
+    public void AnErrorInAHandlerEndsThatThreadOnly()
+    {
+        var run = RunExample("handler_error");
+        Assert.Equal(Expected("handler_error"), Texts(run.lines));
+        Assert.True(run.errors.Split('\n', System.StringSplitOptions.RemoveEmptyEntries).Length >= 2);
     }
 }
