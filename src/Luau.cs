@@ -372,7 +372,7 @@ public static class Luau
         switch (table)
         {
             case null: throw new Exception("attempt to index nil with '" + Text(key) + "'");
-            case object[] array: return key is double n && n == (int)n && n >= 1 && n <= array.Length ? array[(int)n - 1] : null;
+            case object[] array: return ArrayPlace(array, key) is int i ? array[i] : null;
             case Dictionary<string, object> keyed: return keyed.TryGetValue(Text(key), out object value) ? value : null;
             default: return Member(table, (string)key);
         }
@@ -384,14 +384,21 @@ public static class Luau
         {
             case null: throw new Exception("attempt to index nil with '" + Text(key) + "'");
             case object[] array:
-                if (!(key is double n && n == (int)n && n >= 1 && n <= array.Length)) { throw new Exception("index " + Text(key) + " is outside an array of " + array.Length); }
-                array[(int)n - 1] = value;
+                array[ArrayPlace(array, key) ?? throw new Exception("index " + Text(key) + " is outside an array of " + array.Length)] = value;
                 break;
             case Dictionary<string, object> keyed:
                 if (value == null) { keyed.Remove(Text(key)); } else { keyed[Text(key)] = value; }
                 break;
             default: SetMember(table, (string)key, value); break;
         }
+    }
+
+    /// <summary>
+    /// Where a whole number key from 1 to the array's length is kept (Lua index i is element i-1), else null.
+    /// </summary>
+    static int? ArrayPlace(object[] array, object key)
+    {
+        return key is double n && n == (int)n && n >= 1 && n <= array.Length ? (int)n - 1 : null;
     }
 
     const BindingFlags Members = BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance;
