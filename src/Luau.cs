@@ -107,12 +107,12 @@ public static class Luau
     }
 
     /// <summary>
-    /// Upvalues still tied to a register: the UpvalREF, the closure that holds it, and its place in that
-    /// closure's upvals.
+    /// Upvalues still tied to a call's register: one UpvalREF for each such register, shared by every closure that
+    /// captured it.
     /// </summary>
-    static List<(UpvalREF reference, Closure holder, int index)> openUpvals = new List<(UpvalREF, Closure, int)>();
+    static List<UpvalREF> openUpvals = new List<UpvalREF>();
     /// <summary>
-    /// The extra arguments of each running vararg function, which GETVARARGS reads.
+    /// The extra arguments of each running call of a vararg function, which GETVARARGS reads.
     /// </summary>
     static Dictionary<Proto, object[]> varargs = new Dictionary<Proto, object[]>();
 
@@ -141,12 +141,11 @@ public static class Luau
     }
 
     /// <summary>
-    /// Pushes a call of the closure on the thread's stack, with fresh registers on its Proto.
+    /// Pushes a call of the closure on the thread's stack, running on its own copy of the closure's Proto.
     /// </summary>
     static void Enter(SClosure t, Closure c, object[] args)
     {
-        Proto p = c.p;
-        p.registers = new object[p.maxstacksize];
+        Proto p = c.p.ForCall();
         for (int i = 0; i < p.numparams && i < args.Length; i++) { p.registers[i] = ToScript(args[i]); }
         if (p.is_vararg != 0) { varargs[p] = args.Skip(p.numparams).Select(ToScript).ToArray(); }
         t.iP.Add(-1);
@@ -206,9 +205,7 @@ public static class Luau
                 }
                 case 70:
                 {
-                    object captured = A == 0 ? R[B] : A == 1 ? new UpvalREF { src = p, register = (uint)B } : cl.upvals[B];
-                    if (captured is UpvalREF open) { openUpvals.Add((open, making, making.loadedUps)); }
-                    making.upvals[making.loadedUps++] = captured;
+                    making.upvals[making.loadedUps++] = A == 0 ? R[B] : A == 1 ? Open(p, B) : cl.upvals[B];
                     break;
                 }
                 case 20:
@@ -222,6 +219,7 @@ public static class Luau
                 {
                     object[] values = R.Skip(A).Take(B == 0 ? Top(p) - A : B - 1).ToArray();
                     Close(p, 0);
+                    varargs.Remove(p);
                     t.iP.RemoveAt(t.cEL);
                     t.pL.RemoveAt(t.cEL);
                     t.cL.RemoveAt(t.cEL);
@@ -347,14 +345,26 @@ public static class Luau
     }
 
     /// <summary>
-    /// The closures that hold upvalues tied to registers from the given one on keep their values instead.
+    /// The open UpvalREF of the call's register, the same one for every closure that captures that local.
+    /// </summary>
+    static UpvalREF Open(Proto p, int register)
+    {
+        UpvalREF open = openUpvals.Find(o => o.src == p && o.register == register);
+        if (open == null) { open = new UpvalREF { src = p, register = (uint)register }; openUpvals.Add(open); }
+        return open;
+    }
+
+    /// <summary>
+    /// Upvalues tied to the call's registers from the given one on: each value moves out to a register of its own,
+    /// which the closures that share its UpvalREF go on reading and writing.
     /// </summary>
     static void Close(Proto p, int from)
     {
         openUpvals.RemoveAll(o =>
         {
-            if (o.reference.src != p || o.reference.register < from) { return false; }
-            o.holder.upvals[o.index] = p.registers[o.reference.register];
+            if (o.src != p || o.register < from) { return false; }
+            o.src = new Proto { registers = new[] { p.registers[o.register] } };
+            o.register = 0;
             return true;
         });
     }

@@ -1,6 +1,6 @@
 /// <summary>
-/// Loaded bytecode function. It also carries its own register file and call bookkeeping, so that
-/// state lives on the prototype rather than per call.
+/// Loaded bytecode function. Each call runs on its own copy (ForCall), which carries that call's register file and
+/// call bookkeeping; code, constants, child protos and imports are shared with the loaded Proto.
 /// </summary>
 public class Proto
 {
@@ -25,4 +25,14 @@ public class Proto
     public object[] lastReturn = null;
     public object recentNameCalledRegister = null;
     public bool globalErrored = false;
+
+    /// <summary>
+    /// A copy for one call, with fresh registers and bookkeeping of its own.
+    /// </summary>
+    public Proto ForCall()
+    {
+        Proto call = (Proto)MemberwiseClone();
+        call.registers = new object[maxstacksize];
+        return call;
+    }
 }

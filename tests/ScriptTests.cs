@@ -41,6 +41,7 @@ public class ScriptTests
     [InlineData("services")]
     [InlineData("signals")]
     [InlineData("objects")]
+    [InlineData("calls")]
     public void ScriptPrintsItsExpectedLines(string script)
     {
         var run = RunExample(script);
