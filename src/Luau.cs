@@ -551,7 +551,8 @@ public static class Luau
     }
 
     /// <summary>
-    /// A value as print writes it; a number as Luau writes it (3, 3.5, 1e+20).
+    /// A value as print writes it; a number as Luau writes it, in the fewest digits that read back the same: plain
+    /// from 1e-6 up to 1e21 (3, 0.00001, 100000000000000000000), else with an exponent (1e-07, 1e+21).
     /// </summary>
     static string Text(object value)
     {
@@ -559,7 +560,9 @@ public static class Luau
         {
             case null: return "nil";
             case bool b: return b ? "true" : "false";
-            case double d: return double.IsNaN(d) ? "nan" : double.IsInfinity(d) ? (d > 0 ? "inf" : "-inf") : d.ToString("R", CultureInfo.InvariantCulture).ToLowerInvariant();
+            case double d: return double.IsNaN(d) ? "nan" : double.IsInfinity(d) ? (d > 0 ? "inf" : "-inf")
+                : Math.Abs(d) >= 1e-6 && Math.Abs(d) < 1e21 ? decimal.Parse(d.ToString("R", CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture)
+                : d.ToString("R", CultureInfo.InvariantCulture).ToLowerInvariant();
             default: return value.ToString();
         }
     }

@@ -42,6 +42,7 @@ public class ScriptTests
     [InlineData("signals")]
     [InlineData("objects")]
     [InlineData("calls")]
+    [InlineData("numbers")]
     public void ScriptPrintsItsExpectedLines(string script)
     {
         var run = RunExample(script);
