@@ -81,6 +81,13 @@ public class SceneTests
     }
 
     [Fact]
+    public void APositiveGravityPullsPhysicsBodiesDown()
+    {
+        Workspace.Gravity = 196.2;
+        Assert.Equal(-196.2f, Physics.gravity.y);
+    }
+
+    [Fact]
     public void TextSetToNilIsAnErrorAndTheLabelKeepsItsText()
     {
         AddScript("nil_text");
