@@ -11,7 +11,7 @@ public class Workspace : MonoBehaviour
     private static double _gravity = 196.2;
     public static double Gravity {
         get { return _gravity; }
-        set { _gravity = value; Physics.gravity = (UnityEngine.Vector3)new Vector3(0, -(float)value, 0); }
+        set { _gravity = value; Physics.gravity = new Vector3(0, -(float)value, 0); }
     }
     public static bool isObject = true;
     public static Camera CurrentCamera;
