@@ -3,14 +3,14 @@ using System.Collections.Generic;
 /// <summary>
 /// Walks an array with 1-based keys. {a, b} yields [1, a], [2, b], then false with an empty array.
 /// </summary>
-public class TableIterator
+public class ArrayIterator
 {
-    object[] table;
+    object[] array;
     int index;
 
-    public TableIterator(object[] table)
+    public ArrayIterator(object[] array)
     {
-        this.table = table;
+        this.array = array;
         this.index = -1;
     }
 
@@ -19,27 +19,27 @@ public class TableIterator
         index += 1;
         // An empty table returns false on the first call. Past the end, every later call also
         // returns false.
-        if (index < table.Length)
+        if (index < array.Length)
         {
-            return (true, new object[] { index + 1, table[index] });
+            return (true, new object[] { index + 1, array[index] });
         }
         return (false, new object[] {});
     }
 }
 
-public class ArrayIterator
+public class TableIterator
 {
-    Dictionary<string, object> array;
+    Dictionary<string, object> table;
     /// <summary>
     /// The enumerator is a struct held in a field, so MoveNext advances this copy. Copying it
     /// elsewhere would restart or diverge.
     /// </summary>
     Dictionary<string, object>.Enumerator e;
 
-    public ArrayIterator(Dictionary<string, object> array)
+    public TableIterator(Dictionary<string, object> table)
     {
-        this.array = array;
-        this.e = array.GetEnumerator();
+        this.table = table;
+        this.e = table.GetEnumerator();
     }
 
     public (bool, object[]) Get()

@@ -286,7 +286,7 @@ public static class Luau
                 case 58:
                 {
                     aux = t.nextInst();
-                    (bool more, object[] next) = R[A] is TableIterator array ? array.Get() : R[A] is ArrayIterator keyed ? keyed.Get()
+                    (bool more, object[] next) = R[A] is ArrayIterator array ? array.Get() : R[A] is TableIterator keyed ? keyed.Get()
                         : throw new Exception("attempt to iterate over a " + TypeName(R[A]) + " value");
                     if (more)
                     {
@@ -460,9 +460,9 @@ public static class Luau
     {
         switch (table)
         {
-            case object[] array: return new TableIterator(array);
-            case Dictionary<string, object> keyed: return new ArrayIterator(keyed);
-            case TableIterator: case ArrayIterator: return table;
+            case object[] array: return new ArrayIterator(array);
+            case Dictionary<string, object> keyed: return new TableIterator(keyed);
+            case ArrayIterator: case TableIterator: return table;
             default: throw new Exception("attempt to iterate over a " + TypeName(table) + " value");
         }
     }
