@@ -10,26 +10,22 @@ using Xunit;
 public class ScriptTests
 {
     /// <summary>
-    /// The lines printed, each with the seconds since start when it came, what went to standard error, and the
-    /// exit code.
+    /// The lines printed, what went to standard error, and the exit code.
     /// </summary>
-    public static (List<(double time, string text)> lines, string errors, int exitCode) RunExample(string script, double seconds = 1)
+    public static (List<string> lines, string errors, int exitCode) RunExample(string script, double seconds = 1)
     {
         string folder = System.AppContext.BaseDirectory;
         ProcessStartInfo start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true };
         start.ArgumentList.Add(Path.Combine(folder, "Example.dll"));
         start.ArgumentList.Add(Path.Combine(folder, "scripts", script + ".luauc"));
         start.ArgumentList.Add(seconds.ToString(System.Globalization.CultureInfo.InvariantCulture));
-        Stopwatch clock = Stopwatch.StartNew();
         using Process process = Process.Start(start);
         var errors = process.StandardError.ReadToEndAsync();
-        var lines = new List<(double, string)>();
-        for (string line; (line = process.StandardOutput.ReadLine()) != null;) { lines.Add((clock.Elapsed.TotalSeconds, line)); }
+        var lines = new List<string>();
+        for (string line; (line = process.StandardOutput.ReadLine()) != null;) { lines.Add(line); }
         process.WaitForExit();
         return (lines, errors.Result, process.ExitCode);
     }
-
-    static List<string> Texts(List<(double time, string text)> lines) => lines.ConvertAll(line => line.text);
 
     static string[] Expected(string script) => File.ReadAllLines(Path.Combine(System.AppContext.BaseDirectory, "expected", script + ".expected"));
 
@@ -47,16 +43,14 @@ public class ScriptTests
     {
         var run = RunExample(script);
         Assert.Equal("", run.errors);
-        Assert.Equal(Expected(script), Texts(run.lines));
+        Assert.Equal(Expected(script), run.lines);
     }
 
     [Fact]
     public void WaitResumesNoSoonerThanItsTime()
     {
-        var run = RunExample("wait");
-        Assert.Equal("before wait", run.lines[0].text);
-        Assert.Equal("after wait", run.lines[1].text);
-        Assert.True(run.lines[1].time - run.lines[0].time >= 0.2);
+        var run = RunExample("wait", 0.1);
+        Assert.Equal(new[] { "before wait" }, run.lines);
     }
 
     /// <summary>
@@ -70,7 +64,7 @@ public class ScriptTests
     {
         Stopwatch clock = Stopwatch.StartNew();
         var run = RunExample(script);
-        Assert.Equal(Expected(script), Texts(run.lines));
+        Assert.Equal(Expected(script), run.lines);
         string error = Assert.Single(run.errors.Split('\n', System.StringSplitOptions.RemoveEmptyEntries));
         Assert.Contains(failed, error);
         Assert.Equal(0, run.exitCode);
@@ -81,7 +75,7 @@ public class ScriptTests
     public void AnErrorInAHandlerEndsThatThreadOnly()
     {
         var run = RunExample("handler_error");
-        Assert.Equal(Expected("handler_error"), Texts(run.lines));
+        Assert.Equal(Expected("handler_error"), run.lines);
         Assert.True(run.errors.Split('\n', System.StringSplitOptions.RemoveEmptyEntries).Length >= 2);
     }
 }
